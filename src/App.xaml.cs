@@ -1,0 +1,11 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Threading;
+
+namespace WpfApplication2
+{
+    public partial class App : Application
+    {
+    }
+}
